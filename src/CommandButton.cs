@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using DevExpress.Xpf.WindowsUI.Base;
 using DevExpress.Xpf.WindowsUI.Internal;
-using DevExpress.Xpf.WindowsUI.Windows8;
 using System.Windows.Automation.Provider;
 using System.Windows.Automation.Peers;
 

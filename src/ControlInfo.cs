@@ -5,15 +5,10 @@ using System.Windows.Media.Effects;
 using System.Windows.Automation.Peers;
 using DevExpress.Xpf.WindowsUI;
 using DevExpress.Xpf.WindowsUI.Internal;
-using DevExpress.Xpf.WindowsUI.Internal.Layout;
-using DevExpress.Xpf.WindowsUI.Internal.Navigation;
-using DevExpress.Xpf.WindowsUI.Navigation;
 using DevExpress.Xpf.WindowsUI.Base;
-using DevExpress.Xpf.WindowsUI.Base.ShortcutKeys;
 using System.Windows.Threading;
 using System.Windows.Automation.Provider;
 using DevExpress.Xpf.WindowsUI.Utils;
-using DevExpress.Utils;
 
 namespace DevExpress.Xpf.WindowsUI {
     /// <summary>
