@@ -87,7 +87,7 @@ namespace DevExpress.Xpf.WindowsUI {
         /// </summary>
         static ControlInfo() {
             var registrator = new DependencyPropertyRegistrator<ControlInfo>();
-            registrator.RegisterAttached("ProgressWatcher", ref ProgressWatcherProperty, 0.0, (sender, e) => animation_Changed(sender, e));
+            registrator.RegisterAttached("ProgressWatcher", ref ProgressWatcherProperty, 0.0, animation_Changed);
         }
 
         /// <summary>
