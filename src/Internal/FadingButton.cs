@@ -11,7 +11,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
         }
         public ButtonDirection Direction { get; set; }
         public FadingButton() {
-            ManipulationStarting += new EventHandler<ManipulationStartingEventArgs>(FadingButton_ManipulationStarting);
+            ManipulationStarting += FadingButton_ManipulationStarting;
         }
         void FadingButton_ManipulationStarting(object sender, ManipulationStartingEventArgs e) {
             // Cancelling the manipulation keeps this button from claiming touch drags, so pan and
