@@ -1,5 +1,4 @@
 using DevExpress.Xpf.WindowsUI.Base;
-using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
